@@ -1,0 +1,17 @@
+using System;
+using System.Drawing;
+
+namespace GalbeNor
+{
+    class Circle: shape
+    {
+        public void drawShape(string[] circlePos, Graphics shapeVector, int k, int l)
+        {
+            int diameter = System.Convert.ToInt32(circlePos[1]);
+            int diameter2 = System.Convert.ToInt32(circlePos[1]);
+            Pen myPen = new Pen(System.Drawing.Color.Black, 5);
+            shapeVector.DrawEllipse(myPen, k, l, diameter, diameter2);
+            
+        }
+    }
+}
