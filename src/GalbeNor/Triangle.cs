@@ -36,7 +36,7 @@ namespace GalbeNor
                     c = a;
                     a = temp_s;
                 }
-                double s = (a + b + c) / 2;
+                double s = (a + b + c) / 2.0;
                 double area = System.Math.Sqrt(s * (s - a) * (s - b) * (s - c));
                 double x3 = 2 * area / a;
                 double x_square = (x3 * x3) - (b * b);
@@ -53,8 +53,8 @@ namespace GalbeNor
 
                 Point[] position = new Point[3];
                 position[0] = new Point(k, l);
-                position[1] = new Point(k, a);
-                position[2] = new Point(base1, height);
+                position[1] = new Point(k, l + a);
+                position[2] = new Point(k + base1, l + height);
 
                 Pen myPen = new Pen(System.Drawing.Color.Black, 4);
                 objGraphic.DrawLine(myPen, position[0], position[1]);

@@ -58,6 +58,19 @@ namespace GalbeNor.Tests
         }
 
         [Fact]
+        public void TriangleIsDrawnFromThePenWithItsSides()
+        {
+            using (Form1 form = new Form1())
+            {
+                Bitmap canvas = Run(form, "moveTo 100,100\ntriangle 30,40,50\nmoveTo 300,100\ntriangle 20,21,40");
+                Assert.True(IsBlack(canvas, 100, 150));
+                Assert.True(IsBlack(canvas, 124, 132));
+                Assert.False(IsBlack(canvas, 24, 32));
+                Assert.True(IsBlack(canvas, 304, 121));
+            }
+        }
+
+        [Fact]
         public void ALineCheckRefusesSilentlyDrawsNothingAndRunGoesOn()
         {
             using (Form1 form = new Form1())
