@@ -5,30 +5,30 @@ namespace GalbeNor
     class ShapeFactory
     {
         
-        public shape getShape(string shadeShape)
+        public shape getShape(string shapeType)
         {
 
-            shadeShape = shadeShape.ToUpper().Trim();
+            shapeType = shapeType.ToUpper().Trim();
             
-            if (shadeShape.Equals("CIRCLE"))
+            if (shapeType.Equals("CIRCLE"))
             {
                 return new Circle();
             }
-            else if (shadeShape.Equals("DRAWTO"))
+            else if (shapeType.Equals("DRAWTO"))
             {
                 return new DrawTo();
             }
-            else if (shadeShape.Equals("RECTANGLE"))
+            else if (shapeType.Equals("RECTANGLE"))
             {
                 return new Rectangle();
             }
-            else if (shadeShape.Equals("TRIANGLE"))
+            else if (shapeType.Equals("TRIANGLE"))
             {
                 return new Triangle();
             }
             else
             {
-                throw new ArgumentException("ERROR!! : " + shadeShape + " ");
+                throw new ArgumentException("ERROR!! : " + shapeType + " ");
             }
             
         }
