@@ -3,6 +3,6 @@ using System.Drawing;
 namespace GalbeNor
 {
     interface shape {
-        void drawShape(string[] pointvec, Graphics shapeVector, int i, int j);
+        void drawShape(string[] pointvec, Graphics graphics, int i, int j);
     }
 }
