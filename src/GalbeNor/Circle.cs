@@ -5,12 +5,11 @@ namespace GalbeNor
 {
     class Circle: shape
     {
-        public void drawShape(string[] circlePos, Graphics graphics, int k, int l)
+        public void drawShape(string[] pointvec, Graphics graphics, int k, int l)
         {
-            int diameter = System.Convert.ToInt32(circlePos[1]);
-            int diameter2 = System.Convert.ToInt32(circlePos[1]);
+            int diameter = System.Convert.ToInt32(pointvec[1]);
             Pen myPen = new Pen(System.Drawing.Color.Black, 5);
-            graphics.DrawEllipse(myPen, k, l, diameter, diameter2);
+            graphics.DrawEllipse(myPen, k, l, diameter, diameter);
             
         }
     }
