@@ -110,12 +110,12 @@ namespace GalbeNor
             }
 
             //return command if wrong arguments
-            catch (System.FormatException e)
+            catch (System.FormatException)
             {
                 sendVal = new string[] { "1", "1" };
             }
 
-            catch (System.IndexOutOfRangeException exio)
+            catch (System.IndexOutOfRangeException)
             {
                 MessageBox.Show("Invalid");
             }
